@@ -292,5 +292,48 @@ namespace WEBWATCH2Lib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        
+        // Events:
+        public virtual extern event _DWebWatch2Events_MotionOccurEventEventHandler MotionOccurEvent;
+        
+        public virtual extern event _DWebWatch2Events_ReConnectEventEventHandler ReConnectEvent;
+        
+        public virtual extern event _DWebWatch2Events_ExtRecStopEventHandler ExtRecStop;
+        
+        public virtual extern event _DWebWatch2Events_AudioStateEventHandler AudioState;
+        
+        public virtual extern event _DWebWatch2Events_OnlineNumEventHandler OnlineNum;
+        
+        public virtual extern event _DWebWatch2Events_ConnectStatusEventHandler ConnectStatus;
+        
+        public virtual extern event _DWebWatch2Events_AVIChangeFileEventHandler AVIChangeFile;
+        
+        public virtual extern event _DWebWatch2Events_GetNewFrameEventHandler GetNewFrame;
+        
+        public virtual extern event _DWebWatch2Events_GetAlarmEventEventHandler GetAlarmEvent;
+        
+        public virtual extern event _DWebWatch2Events_CountingEventEventHandler CountingEvent;
+        
+        public virtual extern event _DWebWatch2Events_CountingStateEventHandler CountingState;
+        
+        public virtual extern event _DWebWatch2Events_BoundaryStateEventHandler BoundaryState;
+        
+        public virtual extern event _DWebWatch2Events_MissingObjStateEventHandler MissingObjState;
+        
+        public virtual extern event _DWebWatch2Events_ForeignObjStateEventHandler ForeignObjState;
+        
+        public virtual extern event _DWebWatch2Events_BitRateEventHandler BitRate;
+        
+        public virtual extern event _DWebWatch2Events_ClientIpEventHandler ClientIp;
+        
+        public virtual extern event _DWebWatch2Events_MouseEventEventHandler MouseEvent;
+        
+        public virtual extern event _DWebWatch2Events_FrameBuffmSecEventHandler FrameBuffmSec;
+        
+        public virtual extern event _DWebWatch2Events_KeyBoardEventEventHandler KeyBoardEvent;
+        
+        public virtual extern event _DWebWatch2Events_ShowBarTextEventHandler ShowBarText;
+        
+        public virtual extern event _DWebWatch2Events_MDLevelEventHandler MDLevel;
     }
 }

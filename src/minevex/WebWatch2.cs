@@ -194,6 +194,37 @@ namespace WEBWATCH2Lib
         void MDLevel([MarshalAs(UnmanagedType.BStr)] string sBlockLevel);
     }
 
+    [ComImport, Guid("B0D90A75-198E-4D2B-8B6E-F0820CD45DB8"), CoClass(typeof(WebWatch2Class))]
+    public interface WebWatch2 : _DWebWatch2, _DWebWatch2Events_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_DWebWatch2Events), typeof(_DWebWatch2Events_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _DWebWatch2Events_Event
+    {
+        event _DWebWatch2Events_MotionOccurEventEventHandler MotionOccurEvent;
+        event _DWebWatch2Events_ReConnectEventEventHandler ReConnectEvent;
+        event _DWebWatch2Events_ExtRecStopEventHandler ExtRecStop;
+        event _DWebWatch2Events_AudioStateEventHandler AudioState;
+        event _DWebWatch2Events_OnlineNumEventHandler OnlineNum;
+        event _DWebWatch2Events_ConnectStatusEventHandler ConnectStatus;
+        event _DWebWatch2Events_AVIChangeFileEventHandler AVIChangeFile;
+        event _DWebWatch2Events_GetNewFrameEventHandler GetNewFrame;
+        event _DWebWatch2Events_GetAlarmEventEventHandler GetAlarmEvent;
+        event _DWebWatch2Events_CountingEventEventHandler CountingEvent;
+        event _DWebWatch2Events_CountingStateEventHandler CountingState;
+        event _DWebWatch2Events_BoundaryStateEventHandler BoundaryState;
+        event _DWebWatch2Events_MissingObjStateEventHandler MissingObjState;
+        event _DWebWatch2Events_ForeignObjStateEventHandler ForeignObjState;
+        event _DWebWatch2Events_BitRateEventHandler BitRate;
+        event _DWebWatch2Events_ClientIpEventHandler ClientIp;
+        event _DWebWatch2Events_MouseEventEventHandler MouseEvent;
+        event _DWebWatch2Events_FrameBuffmSecEventHandler FrameBuffmSec;
+        event _DWebWatch2Events_KeyBoardEventEventHandler KeyBoardEvent;
+        event _DWebWatch2Events_ShowBarTextEventHandler ShowBarText;
+        event _DWebWatch2Events_MDLevelEventHandler MDLevel;
+    }
+
     [ComVisible(false)]
     public delegate void _DWebWatch2Events_AudioStateEventHandler(short AudioState);
 
