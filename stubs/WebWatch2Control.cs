@@ -36,7 +36,11 @@ namespace Stubs
         {
             ppCP = null;
             if (riid == typeof(_DWebWatch2Events).GUID)
+            {
                 ppCP = (IConnectionPoint)Marshal.GetTypedObjectForIUnknown(Marshal.GetIUnknownForObject(point), typeof(ConnectionPointObject));
+                // Kept, so that Mono does not finalize the wrapper before the provider's finalizer unadvises through it.
+                point.Wrappers.Add(ppCP);
+            }
         }
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
@@ -52,6 +56,7 @@ namespace Stubs
         private sealed class ConnectionPoint : IConnectionPoint
         {
             internal readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
+            internal readonly List<object> Wrappers = new List<object>();
             private int lastCookie;
 
             public void Advise(object pUnkSink, out int pdwCookie)

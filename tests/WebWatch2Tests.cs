@@ -4,6 +4,7 @@ namespace WEBWATCH2Lib.Tests
     using System.Collections.Generic;
     using System.Reflection;
     using System.Runtime.InteropServices;
+    using System.Threading;
     using Stubs;
     using Xunit;
 
@@ -82,6 +83,14 @@ namespace WEBWATCH2Lib.Tests
 
             Assert.Equal(0, control.AdvisedSinks);
             ((IDisposable)control.Events()).Dispose();
+
+            var forgotten = new WebWatch2Control();
+            var thread = new Thread(() => forgotten.Events().MotionOccurEvent += () => { });
+            thread.Start();
+            thread.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(0, forgotten.AdvisedSinks);
         }
     }
 }

@@ -130,7 +130,12 @@ internal sealed partial class _DWebWatch2Events_EventProvider
 			remove { remove_MDLevel(value); }
 		}
 
-		public void Finalize()
+		~_DWebWatch2Events_EventProvider()
+		{
+			UnadviseAll();
+		}
+
+		private void UnadviseAll()
 		{
 			lock(this)
 			{

@@ -908,7 +908,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 
 		public void Dispose()
 		{
-		    Finalize();
+		    UnadviseAll();
 		    GC.SuppressFinalize(this);
 		}
 	}
