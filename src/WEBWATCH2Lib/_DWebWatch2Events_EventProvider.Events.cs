@@ -143,7 +143,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider
 				{
 					foreach (_DWebWatch2Events_SinkHelper helper in m_aEventSinkHelpers)
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-					Marshal.ReleaseComObject((object)m_ConnectionPoint);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
 					m_ConnectionPoint = null;
 					m_aEventSinkHelpers = null;
 				}

@@ -12,10 +12,8 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-			Guid guid = new Guid(new byte[] { 0xe7, 0x13, 0xda, 0x49, 0x14, 0xab, 0x18, 0x42, 0xb0, 0xeb, 0xb6, 0xfc, 0x8a, 0x81, 0x27, 0x12 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			Guid guid = typeof(_DWebWatch2Events).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -50,7 +48,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -92,7 +90,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -134,7 +132,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -176,7 +174,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -218,7 +216,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -260,7 +258,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -302,7 +300,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -344,7 +342,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -386,7 +384,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -428,7 +426,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -470,7 +468,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -512,7 +510,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -554,7 +552,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -596,7 +594,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -638,7 +636,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -680,7 +678,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -722,7 +720,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -764,7 +762,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -806,7 +804,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -848,7 +846,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
@@ -890,7 +888,7 @@ internal sealed partial class _DWebWatch2Events_EventProvider : _DWebWatch2Event
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (1 == cbSinks)
 							{
-								Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}
