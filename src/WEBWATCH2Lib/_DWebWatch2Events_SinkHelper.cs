@@ -225,7 +225,7 @@ namespace WEBWATCH2Lib
         public int m_dwCookie;
         #region _DWebWatch2Events_MotionOccurEventEventHandler Member
         /// <summary>
-        ///OnMotionOccur method
+        ///MotionOccurEvent method
         ///</summary>
         public void MotionOccurEvent() {
             if ((this.m_MotionOccurEventDelegate != null)) {
@@ -260,9 +260,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///AudioState method
         ///</summary>
-        public void AudioState(short a) {
+        public void AudioState(short AudioState) {
             if ((this.m_AudioStateDelegate != null)) {
-                this.m_AudioStateDelegate(a);
+                this.m_AudioStateDelegate(AudioState);
                 return;
             }
         }
@@ -271,9 +271,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///OnlineNum method
         ///</summary>
-        public void OnlineNum(int a) {
+        public void OnlineNum(int iOnlineNum) {
             if ((this.m_OnlineNumDelegate != null)) {
-                this.m_OnlineNumDelegate(a);
+                this.m_OnlineNumDelegate(iOnlineNum);
                 return;
             }
         }
@@ -282,9 +282,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///ConnectStatus method
         ///</summary>
-        public void ConnectStatus(int a) {
+        public void ConnectStatus(int ConnectStatus) {
             if ((this.m_ConnectStatusDelegate != null)) {
-                this.m_ConnectStatusDelegate(a);
+                this.m_ConnectStatusDelegate(ConnectStatus);
                 return;
             }
         }
@@ -293,9 +293,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///AVIChangeFile method
         ///</summary>
-        public void AVIChangeFile(string a) {
+        public void AVIChangeFile(string ChangeName) {
             if ((this.m_AVIChangeFileDelegate != null)) {
-                this.m_AVIChangeFileDelegate(a);
+                this.m_AVIChangeFileDelegate(ChangeName);
                 return;
             }
         }
@@ -304,9 +304,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///GetNewFrame method
         ///</summary>
-        public void GetNewFrame(ref short a, int b, short c, int d, int e, int f, int g) {
+        public void GetNewFrame(ref short Data, int Size, short Type, int HighDateTime, int LowDateTime, int Height, int Width) {
             if ((this.m_GetNewFrameDelegate != null)) {
-                this.m_GetNewFrameDelegate(ref a, b, c, d, e, f, g);
+                this.m_GetNewFrameDelegate(ref Data, Size, Type, HighDateTime, LowDateTime, Height, Width);
                 return;
             }
         }
@@ -315,9 +315,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///GetAlarmEvent method
         ///</summary>
-        public void GetAlarmEvent(int a, int b, int c) {
+        public void GetAlarmEvent(int Status, int HighDateTime, int LowDateTime) {
             if ((this.m_GetAlarmEventDelegate != null)) {
-                this.m_GetAlarmEventDelegate(a, b, c);
+                this.m_GetAlarmEventDelegate(Status, HighDateTime, LowDateTime);
                 return;
             }
         }
@@ -326,9 +326,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///CountingEvent method
         ///</summary>
-        public void CountingEvent(int a, int b) {
+        public void CountingEvent(int InNum, int OutNum) {
             if ((this.m_CountingEventDelegate != null)) {
-                this.m_CountingEventDelegate(a, b);
+                this.m_CountingEventDelegate(InNum, OutNum);
                 return;
             }
         }
@@ -337,9 +337,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///CountingState method
         ///</summary>
-        public void CountingState(bool a) {
+        public void CountingState(bool bState) {
             if ((this.m_CountingStateDelegate != null)) {
-                this.m_CountingStateDelegate(a);
+                this.m_CountingStateDelegate(bState);
                 return;
             }
         }
@@ -348,9 +348,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///BoundaryState method
         ///</summary>
-        public void BoundaryState(bool a) {
+        public void BoundaryState(bool bState) {
             if ((this.m_BoundaryStateDelegate != null)) {
-                this.m_BoundaryStateDelegate(a);
+                this.m_BoundaryStateDelegate(bState);
                 return;
             }
         }
@@ -359,9 +359,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///MissingObjState method
         ///</summary>
-        public void MissingObjState(bool a) {
+        public void MissingObjState(bool bState) {
             if ((this.m_MissingObjStateDelegate != null)) {
-                this.m_MissingObjStateDelegate(a);
+                this.m_MissingObjStateDelegate(bState);
                 return;
             }
         }
@@ -370,9 +370,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///ForeignObjState method
         ///</summary>
-        public void ForeignObjState(bool a) {
+        public void ForeignObjState(bool bState) {
             if ((this.m_ForeignObjStateDelegate != null)) {
-                this.m_ForeignObjStateDelegate(a);
+                this.m_ForeignObjStateDelegate(bState);
                 return;
             }
         }
@@ -381,9 +381,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///BitRate method
         ///</summary>
-        public void BitRate(double a) {
+        public void BitRate(double iBitRate) {
             if ((this.m_BitRateDelegate != null)) {
-                this.m_BitRateDelegate(a);
+                this.m_BitRateDelegate(iBitRate);
                 return;
             }
         }
@@ -392,9 +392,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///ClientIp method
         ///</summary>
-        public void ClientIp(string a) {
+        public void ClientIp(string iClientIp) {
             if ((this.m_ClientIpDelegate != null)) {
-                this.m_ClientIpDelegate(a);
+                this.m_ClientIpDelegate(iClientIp);
                 return;
             }
         }
@@ -403,9 +403,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///MouseEvent method
         ///</summary>
-        public void MouseEvent(short a, short b, short c) {
+        public void MouseEvent(short Event_List, short Point_X, short Point_Y) {
             if ((this.m_MouseEventDelegate != null)) {
-                this.m_MouseEventDelegate(a, b, c);
+                this.m_MouseEventDelegate(Event_List, Point_X, Point_Y);
                 return;
             }
         }
@@ -414,9 +414,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///FrameBuffmSec method
         ///</summary>
-        public void FrameBuffmSec(short a) {
+        public void FrameBuffmSec(short iFrameBuffmSec) {
             if ((this.m_FrameBuffmSecDelegate != null)) {
-                this.m_FrameBuffmSecDelegate(a);
+                this.m_FrameBuffmSecDelegate(iFrameBuffmSec);
                 return;
             }
         }
@@ -425,9 +425,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///KeyBoardEvent method
         ///</summary>
-        public void KeyBoardEvent(short a) {
+        public void KeyBoardEvent(short MoveDirection) {
             if ((this.m_KeyBoardEventDelegate != null)) {
-                this.m_KeyBoardEventDelegate(a);
+                this.m_KeyBoardEventDelegate(MoveDirection);
                 return;
             }
         }
@@ -436,9 +436,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///ShowBarText method
         ///</summary>
-        public void ShowBarText(string a) {
+        public void ShowBarText(string cText) {
             if ((this.m_ShowBarTextDelegate != null)) {
-                this.m_ShowBarTextDelegate(a);
+                this.m_ShowBarTextDelegate(cText);
                 return;
             }
         }
@@ -447,9 +447,9 @@ namespace WEBWATCH2Lib
         /// <summary>
         ///MDLevel method
         ///</summary>
-        public void MDLevel(string a) {
+        public void MDLevel(string sBlockLevel) {
             if ((this.m_MDLevelDelegate != null)) {
-                this.m_MDLevelDelegate(a);
+                this.m_MDLevelDelegate(sBlockLevel);
                 return;
             }
         }
